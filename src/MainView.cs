@@ -4,7 +4,6 @@ namespace Alririo.Empowering.ePerformance.Views
     using Alririo.Empowering.ePerformance.ePerformanceLibrary;
     using Alririo.Empowering.ePerformance.Presenters;
     using Alririo.Empowering.ePerformance.Views.Resources;
-    using Alririo.Empowering.Shared.UI;
     using Alririo.Empowering.Windows.Forms;
     using System;
     using System.Collections;
@@ -349,6 +348,8 @@ namespace Alririo.Empowering.ePerformance.Views
         public IExpressView CreateExpressView()
         {
             ExpressView expressView = new ExpressView();
+            expressView.Memory = this.memory;
+            expressView.Disk = this.disk;
             expressView.OnSwitch += new PresenterInterfaces.AdvancedSwitchDelegate.SwitchHandler(this.OnSwitchHandler);
 
             // Matches icon visibility to the new view's starting mode before the presenter gets

@@ -1,0 +1,22 @@
+namespace Alririo.Empowering.ePerformance.PresenterInterfaces
+{
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// A view that SpeedPresenter fills with the five kept settings.
+    /// </summary>
+    public interface ISpeedView
+    {
+        void SetTurboStartupState(bool turboStartupEnabled);
+
+        void SetTurboShutdownState(bool turboShutdownEnabled);
+
+        void SetPerformanceEnhanceState(bool perfromanceEnhanceEnabled);
+
+        void SetDiskDefragState(bool diskDefragEnabled);
+
+        void SetNetworkBoosterState(bool networkBoosterEnabled);
+
+        Control ControlObject { get; }
+    }
+}
