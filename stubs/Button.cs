@@ -215,7 +215,7 @@ namespace Alririo.Empowering.Windows.Forms
 			}
 			if (!this.Enabled)
 			{
-				return Blend(face, Color.Gray, 0.4f);
+				return Blend(face, Color.DarkGray, 0.5f);
 			}
 			if (this.pressed)
 			{

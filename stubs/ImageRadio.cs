@@ -48,7 +48,6 @@ namespace Alririo.Empowering.Windows.Forms
 		public ImageRadio()
 		{
 			this.Appearance = System.Windows.Forms.Appearance.Button;
-			this.AutoCheck = false;
 		}
 
 		/// <summary>
@@ -226,12 +225,6 @@ namespace Alririo.Empowering.Windows.Forms
 				this.textVisiable = value;
 				this.Invalidate();
 			}
-		}
-
-		protected override void OnClick(EventArgs e)
-		{
-			this.Checked = true;
-			base.OnClick(e);
 		}
 
 		/// <summary>
