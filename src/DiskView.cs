@@ -53,18 +53,16 @@ namespace Alririo.Empowering.ePerformance.Views
 		public DiskView()
 		{
 			InitializeComponent();
-			Disk = new DiskPresenter();
-
 			currentCulture = Thread.CurrentThread.CurrentUICulture;
+			Disk = new DiskPresenter();
 
 		}
 		public DiskView(DiskPresenter presenter)
 		{
 			// This call is required by the Windows.Forms Designer.
 			InitializeComponent();
-			Disk = presenter;
-
 			currentCulture = Thread.CurrentThread.CurrentUICulture;
+			Disk = presenter;
 
 		}		
 		#endregion
