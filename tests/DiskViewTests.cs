@@ -93,5 +93,21 @@ namespace Alririo.Empowering.ePerformance.Tests
 			Assert.Equal(Common.GetSizeString(3072f, null, 2), Text(view, "labelTmpSystemFiles"));
 			Assert.Equal("1" + stringsResources.Record, Text(view, "labelSavedInternetPwds"));
 		}
+
+		[Fact]
+		public void EmptyingRemovesALinkWithoutFollowingIt()
+		{
+			string outside = MakeFile(Path.Combine(this.cookies, "..", "outside"), "keep.txt", 4096);
+			string link = Path.Combine(Path.GetTempPath(), "link");
+			System.Diagnostics.Process.Start("ln", "-s \"" + Path.GetDirectoryName(outside) + "\" \"" + link + "\"").WaitForExit();
+			DiskPresenter disk = new DiskPresenter();
+			long measured = disk.TmpSystemFilesSize;
+
+			disk.EmptyTmpSystemFiles(false);
+
+			Assert.Equal(3072, measured);
+			Assert.True(File.Exists(outside));
+			Assert.Empty(Directory.GetFileSystemEntries(Path.GetTempPath()));
+		}
 	}
 }

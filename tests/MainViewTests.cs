@@ -42,6 +42,9 @@ namespace Alririo.Empowering.ePerformance.Tests
 			RegControl.RegSetValue("HKCU\\" + this.Configuration + "\\AdvanceMode", 1);
 			MainView main = this.NewMainView();
 			Control express = Page(main);
+			// Unchecking an icon raises the same event: the page shown stays the checked icon's.
+			main.Presenter.EnterPage(EPerformancePage.Disk);
+			Assert.Same(express, Page(main));
 
 			Click(Field<ImageRadio>(main, "memoryIcon"));
 			Control memory = Page(main);
