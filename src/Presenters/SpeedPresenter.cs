@@ -3,7 +3,6 @@ namespace Alririo.Empowering.ePerformance.Presenters
     using Alririo.Empowering.ePerformance.PresenterInterfaces;
     using Alririo.Empowering.Shared;
     using System;
-    using System.Collections;
 
     /// <summary>
     /// Keeps the Speed page's five settings in the plug-in's configuration key; each is false
@@ -12,8 +11,6 @@ namespace Alririo.Empowering.ePerformance.Presenters
     public class SpeedPresenter
     {
         private readonly string configuration = "HKCU\\SOFTWARE\\Alririo\\Empowering Technology 2.0\\Framework\\Plugins\\ePerformance\\Configuration\\";
-
-        private ArrayList views = new ArrayList();
 
         public SpeedPresenter()
         {
@@ -84,10 +81,6 @@ namespace Alririo.Empowering.ePerformance.Presenters
         /// </summary>
         public void AttachView(ISpeedView view)
         {
-            if (!this.views.Contains(view))
-            {
-                this.views.Add(view);
-            }
             view.SetTurboStartupState(this.TurboStartup);
             view.SetTurboShutdownState(this.TurboShutdown);
             view.SetPerformanceEnhanceState(this.PerfEnhance);
@@ -95,9 +88,12 @@ namespace Alririo.Empowering.ePerformance.Presenters
             view.SetNetworkBoosterState(this.NetworkBooster);
         }
 
+        /// <summary>
+        /// Nothing is sent to a view after it is filled, so no view is kept and there is nothing
+        /// to let go of.
+        /// </summary>
         public void DetachView(ISpeedView view)
         {
-            this.views.Remove(view);
         }
 
         private bool GetSetting(string name)
