@@ -127,7 +127,7 @@ namespace Alririo.Empowering.ePerformance.EpfDeviceManager
                 DirectoryInfo folder = new DirectoryInfo(path);
                 foreach (FileSystemInfo entry in folder.GetFileSystemInfos())
                 {
-                    if (entry is DirectoryInfo && (entry.Attributes & FileAttributes.ReparsePoint) == 0)
+                    if (IsFolder(entry))
                     {
                         size += this.GetFolderSize(entry.FullName);
                     }
@@ -158,7 +158,7 @@ namespace Alririo.Empowering.ePerformance.EpfDeviceManager
             {
                 try
                 {
-                    if (entry is DirectoryInfo && (entry.Attributes & FileAttributes.ReparsePoint) == 0)
+                    if (IsFolder(entry))
                     {
                         this.EmptyFolder(entry.FullName);
                         Directory.Delete(entry.FullName);
@@ -173,6 +173,15 @@ namespace Alririo.Empowering.ePerformance.EpfDeviceManager
                     // In use or refused: left in place.
                 }
             }
+        }
+
+        /// <summary>
+        /// Whether the entry is a folder to go into; a link to a folder is not one, so measuring
+        /// and emptying never reach outside the folder they were given.
+        /// </summary>
+        private static bool IsFolder(FileSystemInfo entry)
+        {
+            return entry is DirectoryInfo && (entry.Attributes & FileAttributes.ReparsePoint) == 0;
         }
 
         private long GetValueCount(string keyName)
