@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Alririo.Empowering.ePerformance.Presenters;
 using Alririo.Empowering.ePerformance.Views;
@@ -57,6 +60,12 @@ namespace Alririo.Empowering.ePerformance.Tests
 			Click(Field<ImageRadio>(main, "diskIcon"));
 			Assert.IsType<DiskView>(Page(main));
 			Assert.False(main.Controls.Contains(memory));
+			// The Disk page refreshes its figures from its first visit on.
+			MakeFile(Path.GetTempPath(), "new.tmp", 3000);
+			Timer refresh = Field<Timer>(Page(main), "myTimer");
+			Assert.True(refresh != null && refresh.Enabled, "the Disk page's refresh runs");
+			typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(refresh, new object[] { EventArgs.Empty });
+			Assert.Equal(Common.GetSizeString(3000f, null, 2), Field<System.Windows.Forms.Label>(Page(main), "labelTmpSystemFiles").Text);
 
 			Click(Field<ImageRadio>(main, "speedIcon"));
 			Assert.IsType<SpeedView>(Page(main));

@@ -59,6 +59,9 @@ namespace Alririo.Empowering.ePerformance.Presenters
                 this.currentPage.Visible = false;
                 this.view.RemoveControl(this.currentPage);
             }
+            // A new page is made visible; it reaches LoadControl hidden, so that showing it raises
+            // VisibleChanged on the first visit too and the page starts its refresh timer.
+            next.Visible = false;
             this.view.LoadControl(next);
             this.currentPage = next;
         }
