@@ -60,6 +60,11 @@ namespace Alririo.Empowering.ePerformance.Views
 
 		private int accessControl = 0;
 
+		/// <summary>
+		/// One mutex for all four Set callbacks, so the counter and totals they share are guarded.
+		/// </summary>
+		private Mutex mutex = new Mutex(false);
+
 		public event AdvancedSwitchDelegate.SwitchHandler OnSwitch;
 
 		/// <summary>
@@ -380,6 +385,7 @@ namespace Alririo.Empowering.ePerformance.Views
 				{
 					this.components.Dispose();
 				}
+				this.mutex.Close();
 			}
 			base.Dispose(disposing);
 		}
@@ -401,6 +407,8 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.previousTmpSystemFiles = (((this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES) ? this.disk.TmpSystemFilesSize : 0);
 			this.previousRecycleBin = (((this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN) ? this.disk.RecycleBinSize : 0);
 			this.currentFreedDiskSpace = 0;
+			// Counts left by a run that the panel was hidden in are dropped.
+			this.accessControl = 0;
 			this.labelReleasedMem.Visible = this.labelReleasedDisk.Visible = true;
 			this.indicatorLabelReleasedMem.Visible = this.indicatorLabelReleasedDisk.Visible = true;
 			// Both result labels start each run at a zero size.
@@ -411,7 +419,7 @@ namespace Alririo.Empowering.ePerformance.Views
 
 		/// <summary>
 		/// Hiding the panel clears the shown results and baselines, so callbacks are ignored until
-		/// the next click.
+		/// the next click, and enables the button again, as a run left unfinished never will.
 		/// </summary>
 		private void ExpressView_VisibleChanged(object sender, EventArgs e)
 		{
@@ -427,6 +435,7 @@ namespace Alririo.Empowering.ePerformance.Views
 				this.previousTmpSystemFiles = 0;
 				this.previousRecycleBin = 0;
 				this.currentFreedDiskSpace = 0;
+				this.btnExecute.Enabled = true;
 			}
 		}
 
@@ -447,8 +456,7 @@ namespace Alririo.Empowering.ePerformance.Views
 		{
 			if (this.displayResult)
 			{
-				Mutex mutex = new Mutex(false);
-				mutex.WaitOne();
+				this.mutex.WaitOne();
 				// The freed amount is the rise in available memory, never negative. For example, a
 				// baseline of 1,000 MB and availMem of 1,300 MB shows 300 MB, while 900 MB shows
 				// 0.
@@ -458,7 +466,7 @@ namespace Alririo.Empowering.ePerformance.Views
 				this.indicatorLabelReleasedMem.Text = Common.GetSizeString(this.freedMemory, null, 2);
 				this.accessControl++;
 				this.releasedLabelHandler();
-				mutex.ReleaseMutex();
+				this.mutex.ReleaseMutex();
 			}
 		}
 
@@ -511,8 +519,7 @@ namespace Alririo.Empowering.ePerformance.Views
 		{
 			if (this.displayResult && (this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_INTERNET_FILES) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_INTERNET_FILES)
 			{
-				Mutex mutex = new Mutex(false);
-				mutex.WaitOne();
+				this.mutex.WaitOne();
 				// Adds the drop in size, never negative. For example, a baseline of 500 MB and a
 				// new size of 120 MB adds 380 MB to the running total.
 				this.currentFreedDiskSpace += ((this.previousTmpInternetFiles - tmpInternetFilesSize > 0) ? (this.previousTmpInternetFiles - tmpInternetFilesSize) : 0);
@@ -520,7 +527,7 @@ namespace Alririo.Empowering.ePerformance.Views
 				this.indicatorLabelReleasedDisk.Text = Common.GetSizeString(this.currentFreedDiskSpace, null, 2);
 				this.accessControl++;
 				this.releasedLabelHandler();
-				mutex.ReleaseMutex();
+				this.mutex.ReleaseMutex();
 			}
 		}
 
@@ -528,14 +535,13 @@ namespace Alririo.Empowering.ePerformance.Views
 		{
 			if (this.displayResult && (this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES)
 			{
-				Mutex mutex = new Mutex(false);
-				mutex.WaitOne();
+				this.mutex.WaitOne();
 				this.currentFreedDiskSpace += ((this.previousTmpSystemFiles - tmpSystemFilesSize > 0) ? (this.previousTmpSystemFiles - tmpSystemFilesSize) : 0);
 				this.previousTmpSystemFiles = tmpSystemFilesSize;
 				this.indicatorLabelReleasedDisk.Text = Common.GetSizeString(this.currentFreedDiskSpace, null, 2);
 				this.accessControl++;
 				this.releasedLabelHandler();
-				mutex.ReleaseMutex();
+				this.mutex.ReleaseMutex();
 			}
 		}
 
@@ -547,14 +553,13 @@ namespace Alririo.Empowering.ePerformance.Views
 		{
 			if (this.displayResult && (this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN)
 			{
-				Mutex mutex = new Mutex(false);
-				mutex.WaitOne();
+				this.mutex.WaitOne();
 				this.currentFreedDiskSpace += ((this.previousRecycleBin - recycleBinSize > 0) ? (this.previousRecycleBin - recycleBinSize) : 0);
 				this.previousRecycleBin = recycleBinSize;
 				this.indicatorLabelReleasedDisk.Text = Common.GetSizeString(this.currentFreedDiskSpace, null, 2);
 				this.accessControl++;
 				this.releasedLabelHandler();
-				mutex.ReleaseMutex();
+				this.mutex.ReleaseMutex();
 			}
 		}
 

@@ -652,6 +652,7 @@ namespace Alririo.Empowering.ePerformance.Views
                 diag.InfoText = ePerformance.Views.Resources.stringsResources.NoNeedMemoryUpgrade;
             }
             diag.ShowDialog(this);  
+            diag.Dispose();
         }
 
         private void checkedChanged(object sender, EventArgs e)

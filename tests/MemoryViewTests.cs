@@ -44,6 +44,25 @@ namespace Alririo.Empowering.ePerformance.Tests
 			Assert.False(Field<System.Windows.Forms.Label>(express, "labelReleasedDisk").Visible);
 			Assert.Equal(string.Empty, releasedMemory.Text);
 			Assert.Equal(string.Empty, releasedDisk.Text);
+
+			// A page switch while a run is under way leaves the button and the next run whole.
+			bool switched = false;
+			releasedMemory.TextChanged += delegate
+			{
+				if (!switched && releasedMemory.Text != Common.GetSizeString(0f, null, 0))
+				{
+					switched = true;
+					Click(Field<ImageRadio>(main, "memoryIcon"));
+				}
+			};
+			Click(Field<ImageRadio>(main, "expressIcon"));
+			execute.PerformClick();
+			Assert.True(switched);
+			Click(Field<ImageRadio>(main, "expressIcon"));
+			MakeFile(Path.GetTempPath(), "later.tmp", 3000);
+			Assert.True(execute.Enabled);
+			execute.PerformClick();
+			Assert.Equal(Common.GetSizeString(3000f, null, 2), releasedDisk.Text);
 		}
 
 		[Fact]
