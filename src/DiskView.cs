@@ -20,7 +20,7 @@ namespace Alririo.Empowering.ePerformance.Views
         private System.Windows.Forms.Panel lineBottom;
         private System.Windows.Forms.Panel lineTop;
         private Alririo.Empowering.Windows.Forms.Button buttonClear;
-        private Alririo.Empowering.Windows.Forms.CheckBox checkBoxRecntlyAccessedURLs;
+        private Alririo.Empowering.Windows.Forms.CheckBox checkBoxRecentlyAccessedURLs;
         private Alririo.Empowering.Windows.Forms.CheckBox checkBoxRecycleBinFiles;
         private Alririo.Empowering.Windows.Forms.CheckBox checkBoxInternetCookies;
         private Alririo.Empowering.Windows.Forms.CheckBox checkBoxTmpSystemFiles;
@@ -45,7 +45,7 @@ namespace Alririo.Empowering.ePerformance.Views
 		private System.Windows.Forms.Timer myTimer = null;
 		#endregion
 
-		#region cunstructor
+		#region constructor
 		/// <summary>
 		/// Captures the UI culture of the creating thread. The Set methods later restore it before
 		/// they format any text.
@@ -100,7 +100,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.lineTop = new System.Windows.Forms.Panel();
 			this.buttonClear = new Alririo.Empowering.Windows.Forms.Button();
 			this.checkBoxSavedInternetPwds = new Alririo.Empowering.Windows.Forms.CheckBox();
-			this.checkBoxRecntlyAccessedURLs = new Alririo.Empowering.Windows.Forms.CheckBox();
+			this.checkBoxRecentlyAccessedURLs = new Alririo.Empowering.Windows.Forms.CheckBox();
 			this.checkBoxRecycleBinFiles = new Alririo.Empowering.Windows.Forms.CheckBox();
 			this.checkBoxInternetCookies = new Alririo.Empowering.Windows.Forms.CheckBox();
 			this.checkBoxTmpSystemFiles = new Alririo.Empowering.Windows.Forms.CheckBox();
@@ -217,34 +217,34 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.checkBoxSavedInternetPwds.Visible = ((bool)(resources.GetObject("checkBoxSavedInternetPwds.Visible")));
 			this.checkBoxSavedInternetPwds.CheckedChanged += new System.EventHandler(this.checkBoxCheckedChanged);
 			// 
-			// checkBoxRecntlyAccessedURLs
+			// checkBoxRecentlyAccessedURLs
 			// 
-			this.checkBoxRecntlyAccessedURLs.AccessibleDescription = resources.GetString("checkBoxRecntlyAccessedURLs.AccessibleDescription");
-			this.checkBoxRecntlyAccessedURLs.AccessibleName = resources.GetString("checkBoxRecntlyAccessedURLs.AccessibleName");
-			this.checkBoxRecntlyAccessedURLs.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("checkBoxRecntlyAccessedURLs.Anchor")));
-			this.checkBoxRecntlyAccessedURLs.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("checkBoxRecntlyAccessedURLs.Appearance")));
-			this.checkBoxRecntlyAccessedURLs.AutoResize = false;
-			this.checkBoxRecntlyAccessedURLs.BackColor = System.Drawing.Color.Transparent;
-			this.checkBoxRecntlyAccessedURLs.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("checkBoxRecntlyAccessedURLs.BackgroundImage")));
-			this.checkBoxRecntlyAccessedURLs.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxRecntlyAccessedURLs.CheckAlign")));
-			this.checkBoxRecntlyAccessedURLs.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("checkBoxRecntlyAccessedURLs.Dock")));
-			this.checkBoxRecntlyAccessedURLs.Enabled = ((bool)(resources.GetObject("checkBoxRecntlyAccessedURLs.Enabled")));
-			this.checkBoxRecntlyAccessedURLs.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("checkBoxRecntlyAccessedURLs.FlatStyle")));
-			this.checkBoxRecntlyAccessedURLs.Font = ((System.Drawing.Font)(resources.GetObject("checkBoxRecntlyAccessedURLs.Font")));
-			this.checkBoxRecntlyAccessedURLs.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(3)), ((System.Byte)(62)), ((System.Byte)(104)));
-			this.checkBoxRecntlyAccessedURLs.Image = ((System.Drawing.Image)(resources.GetObject("checkBoxRecntlyAccessedURLs.Image")));
-			this.checkBoxRecntlyAccessedURLs.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxRecntlyAccessedURLs.ImageAlign")));
-			this.checkBoxRecntlyAccessedURLs.ImageIndex = ((int)(resources.GetObject("checkBoxRecntlyAccessedURLs.ImageIndex")));
-			this.checkBoxRecntlyAccessedURLs.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("checkBoxRecntlyAccessedURLs.ImeMode")));
-			this.checkBoxRecntlyAccessedURLs.Location = ((System.Drawing.Point)(resources.GetObject("checkBoxRecntlyAccessedURLs.Location")));
-			this.checkBoxRecntlyAccessedURLs.Name = "checkBoxRecntlyAccessedURLs";
-			this.checkBoxRecntlyAccessedURLs.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("checkBoxRecntlyAccessedURLs.RightToLeft")));
-			this.checkBoxRecntlyAccessedURLs.Size = ((System.Drawing.Size)(resources.GetObject("checkBoxRecntlyAccessedURLs.Size")));
-			this.checkBoxRecntlyAccessedURLs.TabIndex = ((int)(resources.GetObject("checkBoxRecntlyAccessedURLs.TabIndex")));
-			this.checkBoxRecntlyAccessedURLs.Text = resources.GetString("checkBoxRecntlyAccessedURLs.Text");
-			this.checkBoxRecntlyAccessedURLs.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxRecntlyAccessedURLs.TextAlign")));
-			this.checkBoxRecntlyAccessedURLs.Visible = ((bool)(resources.GetObject("checkBoxRecntlyAccessedURLs.Visible")));
-			this.checkBoxRecntlyAccessedURLs.CheckedChanged += new System.EventHandler(this.checkBoxCheckedChanged);
+			this.checkBoxRecentlyAccessedURLs.AccessibleDescription = resources.GetString("checkBoxRecentlyAccessedURLs.AccessibleDescription");
+			this.checkBoxRecentlyAccessedURLs.AccessibleName = resources.GetString("checkBoxRecentlyAccessedURLs.AccessibleName");
+			this.checkBoxRecentlyAccessedURLs.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("checkBoxRecentlyAccessedURLs.Anchor")));
+			this.checkBoxRecentlyAccessedURLs.Appearance = ((System.Windows.Forms.Appearance)(resources.GetObject("checkBoxRecentlyAccessedURLs.Appearance")));
+			this.checkBoxRecentlyAccessedURLs.AutoResize = false;
+			this.checkBoxRecentlyAccessedURLs.BackColor = System.Drawing.Color.Transparent;
+			this.checkBoxRecentlyAccessedURLs.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("checkBoxRecentlyAccessedURLs.BackgroundImage")));
+			this.checkBoxRecentlyAccessedURLs.CheckAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxRecentlyAccessedURLs.CheckAlign")));
+			this.checkBoxRecentlyAccessedURLs.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("checkBoxRecentlyAccessedURLs.Dock")));
+			this.checkBoxRecentlyAccessedURLs.Enabled = ((bool)(resources.GetObject("checkBoxRecentlyAccessedURLs.Enabled")));
+			this.checkBoxRecentlyAccessedURLs.FlatStyle = ((System.Windows.Forms.FlatStyle)(resources.GetObject("checkBoxRecentlyAccessedURLs.FlatStyle")));
+			this.checkBoxRecentlyAccessedURLs.Font = ((System.Drawing.Font)(resources.GetObject("checkBoxRecentlyAccessedURLs.Font")));
+			this.checkBoxRecentlyAccessedURLs.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(3)), ((System.Byte)(62)), ((System.Byte)(104)));
+			this.checkBoxRecentlyAccessedURLs.Image = ((System.Drawing.Image)(resources.GetObject("checkBoxRecentlyAccessedURLs.Image")));
+			this.checkBoxRecentlyAccessedURLs.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxRecentlyAccessedURLs.ImageAlign")));
+			this.checkBoxRecentlyAccessedURLs.ImageIndex = ((int)(resources.GetObject("checkBoxRecentlyAccessedURLs.ImageIndex")));
+			this.checkBoxRecentlyAccessedURLs.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("checkBoxRecentlyAccessedURLs.ImeMode")));
+			this.checkBoxRecentlyAccessedURLs.Location = ((System.Drawing.Point)(resources.GetObject("checkBoxRecentlyAccessedURLs.Location")));
+			this.checkBoxRecentlyAccessedURLs.Name = "checkBoxRecentlyAccessedURLs";
+			this.checkBoxRecentlyAccessedURLs.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("checkBoxRecentlyAccessedURLs.RightToLeft")));
+			this.checkBoxRecentlyAccessedURLs.Size = ((System.Drawing.Size)(resources.GetObject("checkBoxRecentlyAccessedURLs.Size")));
+			this.checkBoxRecentlyAccessedURLs.TabIndex = ((int)(resources.GetObject("checkBoxRecentlyAccessedURLs.TabIndex")));
+			this.checkBoxRecentlyAccessedURLs.Text = resources.GetString("checkBoxRecentlyAccessedURLs.Text");
+			this.checkBoxRecentlyAccessedURLs.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxRecentlyAccessedURLs.TextAlign")));
+			this.checkBoxRecentlyAccessedURLs.Visible = ((bool)(resources.GetObject("checkBoxRecentlyAccessedURLs.Visible")));
+			this.checkBoxRecentlyAccessedURLs.CheckedChanged += new System.EventHandler(this.checkBoxCheckedChanged);
 			// 
 			// checkBoxRecycleBinFiles
 			// 
@@ -551,7 +551,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.Controls.Add(this.lineTop);
 			this.Controls.Add(this.buttonClear);
 			this.Controls.Add(this.checkBoxSavedInternetPwds);
-			this.Controls.Add(this.checkBoxRecntlyAccessedURLs);
+			this.Controls.Add(this.checkBoxRecentlyAccessedURLs);
 			this.Controls.Add(this.checkBoxRecycleBinFiles);
 			this.Controls.Add(this.checkBoxInternetCookies);
 			this.Controls.Add(this.checkBoxTmpSystemFiles);
@@ -655,7 +655,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.labelSavedInternetPwds.Text = savedInternetPwdsNumber.ToString() + Resources.stringsResources.Record;
 		}
 		#endregion
-		#region propety
+		#region property
 		public DiskPresenter Disk
 		{
 			get
@@ -720,10 +720,10 @@ namespace Alririo.Empowering.ePerformance.Views
 				checkBoxRecycleBinFiles.Checked = false;
 			}
 
-			if (checkBoxRecntlyAccessedURLs.Checked)
+			if (checkBoxRecentlyAccessedURLs.Checked)
 			{
 				disk.EmptyRecentlyAccessedURLs(true);
-				checkBoxRecntlyAccessedURLs.Checked = false;
+				checkBoxRecentlyAccessedURLs.Checked = false;
 			}
 
 			if (checkBoxSavedInternetPwds.Checked)
@@ -742,7 +742,7 @@ namespace Alririo.Empowering.ePerformance.Views
 		{
 			buttonClear.Enabled = checkBoxTmpInternetFiles.Checked | 
 				checkBoxTmpSystemFiles.Checked | checkBoxInternetCookies.Checked  | 
-				checkBoxRecycleBinFiles.Checked | checkBoxRecntlyAccessedURLs.Checked |
+				checkBoxRecycleBinFiles.Checked | checkBoxRecentlyAccessedURLs.Checked |
 				checkBoxSavedInternetPwds.Checked;
 		}
 

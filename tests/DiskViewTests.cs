@@ -76,7 +76,7 @@ namespace Alririo.Empowering.ePerformance.Tests
 			Click(Field<Alririo.Empowering.Windows.Forms.CheckBox>(view, "checkBoxTmpInternetFiles"));
 			Click(Field<Alririo.Empowering.Windows.Forms.CheckBox>(view, "checkBoxInternetCookies"));
 			Click(Field<Alririo.Empowering.Windows.Forms.CheckBox>(view, "checkBoxRecycleBinFiles"));
-			Click(Field<Alririo.Empowering.Windows.Forms.CheckBox>(view, "checkBoxRecntlyAccessedURLs"));
+			Click(Field<Alririo.Empowering.Windows.Forms.CheckBox>(view, "checkBoxRecentlyAccessedURLs"));
 
 			clear.PerformClick();
 
