@@ -611,7 +611,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			Thread.CurrentThread.CurrentCulture = currentCulture;
 			Thread.CurrentThread.CurrentUICulture = Thread.CurrentThread.CurrentCulture;
 
-			this.labelTmpInternetFiles.Text = Common.GetSizeString((float)tmpInternetFilesSize, null, 2);
+			this.labelTmpInternetFiles.Text = Common.GetSizeString(tmpInternetFilesSize, null, 2);
 		}
 
 		public void SetTmpSystemFilesSize(long tmpSystemFilesSize)
@@ -619,7 +619,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			Thread.CurrentThread.CurrentCulture = currentCulture;
 			Thread.CurrentThread.CurrentUICulture = Thread.CurrentThread.CurrentCulture;
 
-			this.labelTmpSystemFiles.Text = Common.GetSizeString((float)tmpSystemFilesSize, null, 2);
+			this.labelTmpSystemFiles.Text = Common.GetSizeString(tmpSystemFilesSize, null, 2);
 		}
 
 		public void SetInternetCookiesNumber(long internetCookiesNumber)
@@ -636,7 +636,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			Thread.CurrentThread.CurrentCulture = currentCulture;
 			Thread.CurrentThread.CurrentUICulture = Thread.CurrentThread.CurrentCulture;
 
-			this.labelRecycleBinFiles.Text = Common.GetSizeString((float)recycleBinSize, null, 2);
+			this.labelRecycleBinFiles.Text = Common.GetSizeString(recycleBinSize, null, 2);
 		}
 		
 		public void SetRecentlyAccessedURLsNumber(long recentlyAccessedURLsNumber)

@@ -78,12 +78,12 @@ namespace Alririo.Empowering.ePerformance.Views
             // Integer division truncates, so free memory rounds down and used memory rounds up.
             // For example, 3000 MB free of 8000 MB gives 37 here and 63 for used, and the two
             // always add up to 100. TotalPhysicalMemory must be non-zero.
-            int avaiMemPercentage = (int)(availMem * 100 / memory.TotalPhysicalMemory);
+            int availMemPercentage = (int)(availMem * 100 / memory.TotalPhysicalMemory);
 
             // The used percentage stays within 0 to 100, matching the bar's Maximum.
-            pgbMemory.Value = 100 - avaiMemPercentage;            
-            lblUsed.Text = Common.GetSizeString(((float)(memory.TotalPhysicalMemory - availMem)), "MB", 0) + " (" + (100 - avaiMemPercentage).ToString() + "%)";
-            lblFree.Text = Common.GetSizeString((float)availMem, "MB", 0) + " (" + avaiMemPercentage.ToString() + "%)";
+            pgbMemory.Value = 100 - availMemPercentage;            
+            lblUsed.Text = Common.GetSizeString(memory.TotalPhysicalMemory - availMem, "MB", 0) + " (" + (100 - availMemPercentage).ToString() + "%)";
+            lblFree.Text = Common.GetSizeString(availMem, "MB", 0) + " (" + availMemPercentage.ToString() + "%)";
         }
 
         /// <summary>
@@ -630,7 +630,7 @@ namespace Alririo.Empowering.ePerformance.Views
         {
             get
             {
-                return (Control)this;
+                return this;
             }
         }
 
