@@ -300,7 +300,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.buttonApply.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("buttonApply.TextAlign")));
 			this.buttonApply.TextRendering = System.Drawing.Text.TextRenderingHint.SystemDefault;
 			this.buttonApply.Visible = ((bool)(resources.GetObject("buttonApply.Visible")));
-			this.buttonApply.Click += new System.EventHandler(this.button1_Click);
+			this.buttonApply.Click += new System.EventHandler(this.buttonApply_Click);
 			// 
 			// lineTop
 			// 
@@ -390,9 +390,9 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.checkBoxTurboShutdown.Checked = turboShutdownEnabled;
 		}
 
-		public void SetPerformanceEnhanceState(bool perfromanceEnhanceEnabled)
+		public void SetPerformanceEnhanceState(bool performanceEnhanceEnabled)
 		{
-			this.checkBoxPerfEnhance.Checked = perfromanceEnhanceEnabled;
+			this.checkBoxPerfEnhance.Checked = performanceEnhanceEnabled;
 		}
 
 		public void SetDiskDefragState(bool diskDefragEnabled)
@@ -414,7 +414,7 @@ namespace Alririo.Empowering.ePerformance.Views
 		}
 		#endregion
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void buttonApply_Click(object sender, System.EventArgs e)
 		{
 			this.speed.TurboStartup = checkBoxTurboStartup.Checked;
 			this.speed.TurboShutdown = checkBoxTurboShutdown.Checked;

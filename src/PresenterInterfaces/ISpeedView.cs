@@ -11,7 +11,7 @@ namespace Alririo.Empowering.ePerformance.PresenterInterfaces
 
         void SetTurboShutdownState(bool turboShutdownEnabled);
 
-        void SetPerformanceEnhanceState(bool perfromanceEnhanceEnabled);
+        void SetPerformanceEnhanceState(bool performanceEnhanceEnabled);
 
         void SetDiskDefragState(bool diskDefragEnabled);
 
