@@ -1,5 +1,7 @@
+using Alririo.Empowering.ePerformance.EpfDeviceManager;
 using Alririo.Empowering.ePerformance.PresenterInterfaces;
 using Alririo.Empowering.ePerformance.Presenters;
+using Alririo.Empowering.ePerformance.Views.Resources;
 using Alririo.Empowering.Shared;
 using Alririo.Empowering.Windows.Forms;
 using System;
@@ -75,10 +77,10 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.InitializeComponent();
 			if (!this.AdvanceMode)
 			{
-				this.button1.Text = Alririo.Empowering.ePerformance.Views.Resources.stringsResources.Show;
+				this.button1.Text = stringsResources.Show;
 				return;
 			}
-			this.button1.Text = Alririo.Empowering.ePerformance.Views.Resources.stringsResources.Hide;
+			this.button1.Text = stringsResources.Hide;
 		}
 
 		private void InitializeComponent()
@@ -403,9 +405,9 @@ namespace Alririo.Empowering.ePerformance.Views
 			this.freedMemory = 0;
 			// A disk category left out of ExpressDiskSetting gets a baseline of 0, and its Set
 			// callback skips it.
-			this.previousTmpInternetFiles = (((this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_INTERNET_FILES) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_INTERNET_FILES) ? this.disk.TmpInternetFilesSize : 0);
-			this.previousTmpSystemFiles = (((this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES) ? this.disk.TmpSystemFilesSize : 0);
-			this.previousRecycleBin = (((this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN) ? this.disk.RecycleBinSize : 0);
+			this.previousTmpInternetFiles = (((this.disk.ExpressDiskSetting & DiskFunction.DiskType.TMP_INTERNET_FILES) == DiskFunction.DiskType.TMP_INTERNET_FILES) ? this.disk.TmpInternetFilesSize : 0);
+			this.previousTmpSystemFiles = (((this.disk.ExpressDiskSetting & DiskFunction.DiskType.TMP_SYSTEM_FILES) == DiskFunction.DiskType.TMP_SYSTEM_FILES) ? this.disk.TmpSystemFilesSize : 0);
+			this.previousRecycleBin = (((this.disk.ExpressDiskSetting & DiskFunction.DiskType.RECYCLE_BIN) == DiskFunction.DiskType.RECYCLE_BIN) ? this.disk.RecycleBinSize : 0);
 			this.currentFreedDiskSpace = 0;
 			// Counts left by a run that the panel was hidden in are dropped.
 			this.accessControl = 0;
@@ -517,7 +519,7 @@ namespace Alririo.Empowering.ePerformance.Views
 
 		public void SetTmpInternetFilesSize(long tmpInternetFilesSize)
 		{
-			if (this.displayResult && (this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_INTERNET_FILES) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_INTERNET_FILES)
+			if (this.displayResult && (this.disk.ExpressDiskSetting & DiskFunction.DiskType.TMP_INTERNET_FILES) == DiskFunction.DiskType.TMP_INTERNET_FILES)
 			{
 				this.mutex.WaitOne();
 				// Adds the drop in size, never negative. For example, a baseline of 500 MB and a
@@ -533,7 +535,7 @@ namespace Alririo.Empowering.ePerformance.Views
 
 		public void SetTmpSystemFilesSize(long tmpSystemFilesSize)
 		{
-			if (this.displayResult && (this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.TMP_SYSTEM_FILES)
+			if (this.displayResult && (this.disk.ExpressDiskSetting & DiskFunction.DiskType.TMP_SYSTEM_FILES) == DiskFunction.DiskType.TMP_SYSTEM_FILES)
 			{
 				this.mutex.WaitOne();
 				this.currentFreedDiskSpace += ((this.previousTmpSystemFiles - tmpSystemFilesSize > 0) ? (this.previousTmpSystemFiles - tmpSystemFilesSize) : 0);
@@ -551,7 +553,7 @@ namespace Alririo.Empowering.ePerformance.Views
 
 		public void SetRecycleBinSize(long recycleBinSize)
 		{
-			if (this.displayResult && (this.disk.ExpressDiskSetting & Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN) == Alririo.Empowering.ePerformance.EpfDeviceManager.DiskFunction.DiskType.RECYCLE_BIN)
+			if (this.displayResult && (this.disk.ExpressDiskSetting & DiskFunction.DiskType.RECYCLE_BIN) == DiskFunction.DiskType.RECYCLE_BIN)
 			{
 				this.mutex.WaitOne();
 				this.currentFreedDiskSpace += ((this.previousRecycleBin - recycleBinSize > 0) ? (this.previousRecycleBin - recycleBinSize) : 0);
@@ -622,12 +624,12 @@ namespace Alririo.Empowering.ePerformance.Views
 			if (this.AdvanceMode)
 			{
 				this.AdvanceMode = false;
-				this.button1.Text = Alririo.Empowering.ePerformance.Views.Resources.stringsResources.Show;
+				this.button1.Text = stringsResources.Show;
 			}
 			else
 			{
 				this.AdvanceMode = true;
-				this.button1.Text = Alririo.Empowering.ePerformance.Views.Resources.stringsResources.Hide;
+				this.button1.Text = stringsResources.Hide;
 			}
 			if (this.OnSwitch != null)
 			{
