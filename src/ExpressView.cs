@@ -448,7 +448,7 @@ namespace Alririo.Empowering.ePerformance.Views
 			// adds one per call. The counter then restarts at zero for the next run.
 			if (this.accessControl == 4)
 			{
-				this.freedMemory = (this.currentFreedDiskSpace = 0);
+				this.freedMemory = this.currentFreedDiskSpace = 0;
 				this.btnExecute.Enabled = true;
 				this.accessControl = 0;
 			}
@@ -592,15 +592,7 @@ namespace Alririo.Empowering.ePerformance.Views
 				{
 					try
 					{
-						int intValue = Convert.ToInt32(objectValue);
-						if (intValue == 0)
-						{
-							result = false;
-						}
-						else
-						{
-							result = true;
-						}
+						result = Convert.ToInt32(objectValue) != 0;
 					}
 					catch
 					{
